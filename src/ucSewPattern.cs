@@ -344,13 +344,13 @@ namespace SewCalculator.Käfigreifrock
             int hips = (int)this.nudHips.Value;
             int length = (int)this.nudLength.Value;
             int startScope = (int)this.nudStartScope.Value;
-            int endScope = (int)this.nudEndScope.Value;
             int circleCount = (int)this.nudCircleCount.Value;
             int crossStructCount = (int)this.nudCrossStrutCount.Value;
 
             // If the current value is below the new minimum, the control raises it and fires
             // ValueChanged, which runs SomethingChanged.
             this.nudEndScope.Minimum = this.nudStartScope.Value + 10 * circleCount;
+            int endScope = (int)this.nudEndScope.Value;
             if (circleCount == 1 || form == enumForm.Zylinder)
             {
                 endScope = startScope;
@@ -376,13 +376,13 @@ namespace SewCalculator.Käfigreifrock
             int hips = (int)this.nudHips.Value;
             int length = (int)this.nudLength.Value;
             int startScope = (int)this.nudStartScope.Value;
-            int endScope = (int)this.nudEndScope.Value;
             int circleCount = (int)this.nudCircleCount.Value;
             int crossStructCount = (int)this.nudCrossStrutCount.Value;
 
             // Keeps the last circumference at least 10 cm per hoop above the first, which keeps
             // the bell's steps positive.
             this.nudEndScope.Minimum = this.nudStartScope.Value + 10 * circleCount;
+            int endScope = (int)this.nudEndScope.Value;
             // With one hoop or a cylinder there is no separate last circumference, so the
             // first-hoop value is used for both.
             if (circleCount == 1 || form == enumForm.Zylinder)
