@@ -86,25 +86,25 @@ namespace SewCalculator.Käfigreifrock
                                           circleCount) / 100, 2);
 
             // Cross struts length
-            double formerLength = Math.Round(hips / 2 / Math.PI, 2);
+            double formerLength = Math.Round(hips / (2 * Math.PI), 2);
             double formerTop = 0;
             // A strut follows the side profile. Its length is the sum of straight segments from
-            // the waistband (top 0, radius hips / 2 / π) to each hoop in list order, with radius
-            // Scope / 2 / π. hips / 2 is integer division, so a 75 cm waist gives 37 / π ≈ 11.78.
+            // the waistband (top 0, radius hips / 2π) to each hoop in list order, with radius
+            // Scope / 2π. A 75 cm waist gives 11.94.
             for (int i = 0; i < circles.Count; i++)
             {
-                double activeLength = Math.Round(circles[i].Scope / 2 / Math.PI, 2);
+                double activeLength = Math.Round(circles[i].Scope / (2 * Math.PI), 2);
                 double diffLength = activeLength - formerLength;
 
-                // Bell defaults: the first segment is √(16² + (22.28 − 11.78)²) ≈ 19.14 cm. With
-                // the next two segments (≈ 16.70 and 18.07) the total is about 53.91 cm.
+                // Bell defaults: the first segment is √(16² + (22.28 − 11.94)²) ≈ 19.05 cm. With
+                // the next two segments (≈ 16.70 and 18.07) the total is about 53.82 cm.
                 crossStrutLength += Math.Sqrt(Math.Pow(circles[i].Top - formerTop, 2) + Math.Pow(diffLength, 2));
 
                 formerLength = activeLength;
                 formerTop = circles[i].Top;
             }
-            // The cut length in the instructions is rounded up to whole centimetres (53.91 → 54).
-            // The materials total uses the unrounded sum: 53.91 × 6 / 100 ≈ 3.23 m.
+            // The cut length in the instructions is rounded up to whole centimetres (53.82 → 54).
+            // The materials total uses the unrounded sum: 53.82 × 6 / 100 ≈ 3.23 m.
             int crossStrutLengthToSew = (int)Math.Ceiling(crossStrutLength);
             crossStrutLength = Math.Round(crossStrutLength * crossStrutCount / 100, 2);
 
