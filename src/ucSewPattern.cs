@@ -329,6 +329,9 @@ namespace SewCalculator.Käfigreifrock
             {
                 setGraphics.DrawLine(Stift, points[i].X, points[i].Y, points[i + 1].X, points[i + 1].Y);
             }
+
+            setGraphics.Dispose();
+            Stift.Dispose();
         }
 
         /// <summary>
