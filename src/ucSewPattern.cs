@@ -227,7 +227,7 @@ namespace SewCalculator.Käfigreifrock
         /// is cut at Scope + 1 to allow the 1 cm overlap taped in step 4, and tunnel tape is cut at
         /// Scope. Steps that index the hoop list are skipped when it is empty.
         /// </summary>
-        private void CreateDescriptionText(int circleCount, List<CircleDetail> circleDetails, int crossStroutCount, int crossStroutLength)
+        private void CreateDescriptionText(int circleCount, List<CircleDetail> circleDetails, int crossStrutCount, int crossStrutLength)
         {
             this.rtbAnleitung.Text = String.Format("1. Die {0} Reifen aus Miederband zuschneiden." + Environment.NewLine, circleCount);
             foreach (CircleDetail circle in circleDetails)
@@ -247,14 +247,14 @@ namespace SewCalculator.Käfigreifrock
             this.rtbAnleitung.Text += Environment.NewLine;
             this.rtbAnleitung.Text += "5. Das Tunnelband zurückschieben und die beide Enden zusammennähen. Der Miederbandreif ist nun vom Tunnelband umschlossen." + Environment.NewLine;
             this.rtbAnleitung.Text += Environment.NewLine;
-            this.rtbAnleitung.Text += String.Format("6. Die {0} Streben in der Länge {1} cm + Nahtzugabe (ca. 2x Gurtbandbreite) zuschneiden.", crossStroutCount, crossStroutLength) + Environment.NewLine;
+            this.rtbAnleitung.Text += String.Format("6. Die {0} Streben in der Länge {1} cm + Nahtzugabe (ca. 2x Gurtbandbreite) zuschneiden.", crossStrutCount, crossStrutLength) + Environment.NewLine;
             this.rtbAnleitung.Text += "Um den Abstand der Streben zu berechnen, wird der Umfang des Reifen durch die Anzahl der Streben geteilt." + Environment.NewLine;
             this.rtbAnleitung.Text += "Dabei ist zu beachten, dass der Abstand vom Strebenmittelpunkt genommen wird und nicht vom Rand." + Environment.NewLine;
             if (circleDetails.Count > 0)
             {
                 // The strut input's minimum of 2 keeps this divisor above zero. A 180 cm bottom
                 // hoop with 6 struts gives 30 cm.
-                this.rtbAnleitung.Text += String.Format("In diesem Fall wäre beim unteren Reifen der Abstand zwischen den Streben in etwa {0} cm", circleDetails[circleDetails.Count - 1].Scope / crossStroutCount) + Environment.NewLine;
+                this.rtbAnleitung.Text += String.Format("In diesem Fall wäre beim unteren Reifen der Abstand zwischen den Streben in etwa {0} cm", circleDetails[circleDetails.Count - 1].Scope / crossStrutCount) + Environment.NewLine;
             }
             this.rtbAnleitung.Text += Environment.NewLine;
             this.rtbAnleitung.Text += "7. Die Streben im berechneten Abstand am untersten Reifen festnähen. Am besten am unteren und am oberen Reifenrand." + Environment.NewLine;
@@ -348,7 +348,6 @@ namespace SewCalculator.Käfigreifrock
             int length = (int)this.nudLength.Value;
             int startScope = (int)this.nudStartScope.Value;
             int circleCount = (int)this.nudCircleCount.Value;
-            int crossStructCount = (int)this.nudCrossStrutCount.Value;
 
             // If the current value is below the new minimum, the control raises it and fires
             // ValueChanged, which runs SomethingChanged.
@@ -380,7 +379,7 @@ namespace SewCalculator.Käfigreifrock
             int length = (int)this.nudLength.Value;
             int startScope = (int)this.nudStartScope.Value;
             int circleCount = (int)this.nudCircleCount.Value;
-            int crossStructCount = (int)this.nudCrossStrutCount.Value;
+            int crossStrutCount = (int)this.nudCrossStrutCount.Value;
 
             // Keeps the last circumference at least 10 cm per hoop above the first, which keeps
             // the bell's steps positive.
@@ -394,7 +393,7 @@ namespace SewCalculator.Käfigreifrock
             }
 
             this.ValueChanged(form,
-                              hips, length, startScope, endScope, circleCount, crossStructCount);
+                              hips, length, startScope, endScope, circleCount, crossStrutCount);
             this.pnlSkizze.Invalidate();
         }
         #endregion Methods
