@@ -153,21 +153,21 @@ namespace SewCalculator.Käfigreifrock
                     // hoop, spanScope is at least 10.
                     int spanScope = (endScope - 10 - startScope) / (circleCount - 2);
                     circles.Add(new CircleDetail(1, span, startScope));
-                    int length1 = span;
+                    int top = span;
                     int scope = startScope;
                     // Adds hoops 2 through circleCount − 1. i starts at 1, so each hoop's number
                     // is i + 1.
                     for (int i = 1; i <= circleCount - 2; i++)
                     {
-                        length1 += span;
+                        top += span;
                         scope += spanScope;
                         if (i == circleCount - 2)
                         {
-                            circles.Add(new CircleDetail(i + 1, length1, endScope - 10));
+                            circles.Add(new CircleDetail(i + 1, top, endScope - 10));
                         }
                         else
                         {
-                            circles.Add(new CircleDetail(i + 1, length1, scope));
+                            circles.Add(new CircleDetail(i + 1, top, scope));
                         }
                     }
                     circles.Add(new CircleDetail(circleCount, length, endScope));
@@ -193,13 +193,13 @@ namespace SewCalculator.Käfigreifrock
                     // hem hoop takes endScope itself, which absorbs the dropped remainder.
                     // Defaults give steps of 20: 140, 160, 180.
                     int spanScope = (endScope - startScope) / (circleCount - 1);
-                    int length1 = span;
+                    int top = span;
                     int scope = startScope;
                     for (int i = 2; i < circleCount; i++)
                     {
-                        length1 += span;
+                        top += span;
                         scope += spanScope;
-                        circles.Add(new CircleDetail(i, length1, scope));
+                        circles.Add(new CircleDetail(i, top, scope));
                     }
                     circles.Add(new CircleDetail(circleCount, length, endScope));
                 }
@@ -208,7 +208,7 @@ namespace SewCalculator.Käfigreifrock
             {
                 // Every hoop gets endScope, which callers set to startScope for this shape. With
                 // length 50 and 3 hoops the tops are 16, 32 and 48 before the last moves to 50.
-                int circleSpan = (int)length / circleCount;
+                int circleSpan = length / circleCount;
                 int topDistance = 0;
                 for (int i = 0; i < circleCount; i++)
                 {
