@@ -297,17 +297,17 @@ namespace SewCalculator.Käfigreifrock
             int scale = 5;
             int offSetTop = 10;
             int offSetLeft = 10;
-            Graphics setGraphics = this.pnlSkizze.CreateGraphics();
+            Graphics graphics = this.pnlSkizze.CreateGraphics();
             List<Point> points = new List<Point>();
 
             // Paint senkrechter Linie auf der linken Seite
-            setGraphics.DrawLine(Stift, offSetLeft, offSetTop, offSetLeft, offSetTop + length * scale);
+            graphics.DrawLine(Stift, offSetLeft, offSetTop, offSetLeft, offSetTop + length * scale);
 
             // Paint obere Linie
             int lengthHorizontal = (int)(hips * scale / 2 / Math.PI);
             // Waist radius in pixels: 75 × 5 = 375, integer halving gives 187, and 187 / π ≈ 59.5
             // is truncated to 59.
-            setGraphics.DrawLine(Stift, offSetLeft, offSetTop, offSetLeft + lengthHorizontal, offSetTop);
+            graphics.DrawLine(Stift, offSetLeft, offSetTop, offSetLeft + lengthHorizontal, offSetTop);
             points.Add(new Point(offSetLeft + lengthHorizontal, offSetTop));
 
             //Paint waagerechte Linien
@@ -319,7 +319,7 @@ namespace SewCalculator.Käfigreifrock
                 // 700 / 2 / π ≈ 111 pixels to the right.
                 int circleLength = (int)(circle.Scope * scale / 2 / Math.PI);
                 int left = offSetLeft;
-                setGraphics.DrawLine(Stift, left, top, left + circleLength, top);
+                graphics.DrawLine(Stift, left, top, left + circleLength, top);
                 points.Add(new Point(left + circleLength, top));
             }
 
@@ -327,10 +327,10 @@ namespace SewCalculator.Käfigreifrock
             // list order from top to bottom.
             for (int i = 0; i < points.Count - 1; i++)
             {
-                setGraphics.DrawLine(Stift, points[i].X, points[i].Y, points[i + 1].X, points[i + 1].Y);
+                graphics.DrawLine(Stift, points[i].X, points[i].Y, points[i + 1].X, points[i + 1].Y);
             }
 
-            setGraphics.Dispose();
+            graphics.Dispose();
             Stift.Dispose();
         }
 
